@@ -49,4 +49,23 @@ public class GameTests
 		Assert.Contains (adLine, output.ToString ());
 		Assert.Contains ("HESOYAM", panel.text);
 	}
+
+	[Fact]
+	public void EachCategoryPressReplacesThePanelWithItsOwnList ()
+	{
+		var presses = new (Action press, string line)[] {
+			(Button<GameplayCheat> (c => c.CheatCodesButtonAction), "SPEEDITUP = Faster Gameplay"),
+			(Button<PoliceCheat> (c => c.CheatCodesButtonAction), "AEZAKMI = Never Wanted"),
+			(Button<SpawningCheat> (c => c.CheatCodesButtonAction), "AIWPRTONS = Spawn Rhino"),
+			(Button<VehiclesCheat> (c => c.CheatCodesButtonAction), "PC: BUZZOFF"),
+			(Button<WeaponsCheat> (c => c.CheatCodesButtonAction), "HESOYAM = Health, Armor, $250k"),
+			(Button<WeatherCheat> (c => c.CheatCodesButtonAction), "CWJXUOC = Sandstorm"),
+		};
+		for (int i = 0; i < presses.Length; i++) {
+			presses [i].press ();
+
+			Assert.Contains (presses [i].line, panel.text);
+			Assert.DoesNotContain (presses [(i + presses.Length - 1) % presses.Length].line, panel.text);
+		}
+	}
 }
