@@ -47,7 +47,7 @@ namespace UnityEngine
 
 		public void SendMessage (string methodName)
 		{
-			foreach (MonoBehaviour component in components.ToList ()) {
+			foreach (MonoBehaviour component in components) {
 				Call (component, methodName);
 			}
 		}
