@@ -4,8 +4,7 @@ using System;
 using AppodealAds.Unity.Api;
 
 /// <summary>
-/// Button handler for the spawning category. It is declared in the global namespace even though its
-/// folder suggests otherwise.
+/// Button handler for the spawning category.
 /// </summary>
 public class SpawningCheat : BaseCheat {
 	
